@@ -3505,4 +3505,17 @@ namespace PLDTest2
         SerialNumber = 0;
     }
   }
+
+  static class Program
+  {
+    /// <summary>
+    /// STA, because dgvPaste reads the clipboard on the UI thread.
+    /// </summary>
+    [STAThread]
+    static void Main()
+    {
+      Application.EnableVisualStyles();
+      Application.Run(new Form1());
+    }
+  }
 }
