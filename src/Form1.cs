@@ -664,7 +664,7 @@ namespace PLDTest2
                 int lRet = axActUtlType15.Open();                     //建立连接
                 if (lRet == 0)//OK           
                 {
-                    ShowMsg("站号6：连接成功！");
+                    ShowMsg("站号16：连接成功！");
                     btnConn6_PS.Text = "通讯成功";
                     btnConn6_PS.BackColor = Color.Blue;
                     txtStationNo6_PS.Enabled = false;
@@ -672,7 +672,7 @@ namespace PLDTest2
                 }
                 else
                 {
-                    ShowMsg("站号6：连接失败");
+                    ShowMsg("站号16：连接失败");
                     btnConn6_PS.Text = "通讯失败";
                     btnConn6_PS.BackColor = Color.Red;
                 }
