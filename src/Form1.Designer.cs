@@ -842,5 +842,741 @@ namespace PLDTest2
             get { return this.value168; }
             set { this.value168 = value; }
         }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridView_FPL = new System.Windows.Forms.DataGridView();
+            this.dataGridView_PS = new System.Windows.Forms.DataGridView();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.txtStationNo1 = new System.Windows.Forms.TextBox();
+            this.txtStationNo2 = new System.Windows.Forms.TextBox();
+            this.txtStationNo3 = new System.Windows.Forms.TextBox();
+            this.txtStationNo4 = new System.Windows.Forms.TextBox();
+            this.txtStationNo5 = new System.Windows.Forms.TextBox();
+            this.txtStationNo6 = new System.Windows.Forms.TextBox();
+            this.txtStationNo7 = new System.Windows.Forms.TextBox();
+            this.txtStationNo8 = new System.Windows.Forms.TextBox();
+            this.txtStationNo9 = new System.Windows.Forms.TextBox();
+            this.txtStationNo10 = new System.Windows.Forms.TextBox();
+            this.btnConn1 = new System.Windows.Forms.Button();
+            this.btnConn2 = new System.Windows.Forms.Button();
+            this.btnConn3 = new System.Windows.Forms.Button();
+            this.btnConn4 = new System.Windows.Forms.Button();
+            this.btnConn5 = new System.Windows.Forms.Button();
+            this.btnConn6 = new System.Windows.Forms.Button();
+            this.btnConn7 = new System.Windows.Forms.Button();
+            this.btnConn8 = new System.Windows.Forms.Button();
+            this.btnConn9 = new System.Windows.Forms.Button();
+            this.btnConn10 = new System.Windows.Forms.Button();
+            this.txtStationNo1_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo2_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo3_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo4_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo5_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo6_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo7_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo8_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo9_PS = new System.Windows.Forms.TextBox();
+            this.txtStationNo10_PS = new System.Windows.Forms.TextBox();
+            this.btnConn1_PS = new System.Windows.Forms.Button();
+            this.btnConn2_PS = new System.Windows.Forms.Button();
+            this.btnConn3_PS = new System.Windows.Forms.Button();
+            this.btnConn4_PS = new System.Windows.Forms.Button();
+            this.btnConn5_PS = new System.Windows.Forms.Button();
+            this.btnConn6_PS = new System.Windows.Forms.Button();
+            this.btnConn7_PS = new System.Windows.Forms.Button();
+            this.btnConn8_PS = new System.Windows.Forms.Button();
+            this.btnConn9_PS = new System.Windows.Forms.Button();
+            this.btnConn10_PS = new System.Windows.Forms.Button();
+            this.cbBox_channeng = new System.Windows.Forms.ComboBox();
+            this.cbBox_PS_channeng = new System.Windows.Forms.ComboBox();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.FPL_PLC监控 = new System.Windows.Forms.Timer();
+            this.PS_PLC监控 = new System.Windows.Forms.Timer();
+            this.FPL = new System.Windows.Forms.Timer();
+            this.PS = new System.Windows.Forms.Timer();
+            this.主页监控 = new System.Windows.Forms.Timer();
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_FPL)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_PS)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(1000, 700);
+            this.tabControl1.TabIndex = 0;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.dataGridView1);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Size = new System.Drawing.Size(992, 674);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "主页";
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView1.Location = new System.Drawing.Point(0, 0);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.RowTemplate.Height = 34;
+            this.dataGridView1.Size = new System.Drawing.Size(992, 674);
+            this.dataGridView1.TabIndex = 0;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            this.dataGridView1.RowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dataGridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView1_KeyDown);
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.dataGridView_FPL);
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Size = new System.Drawing.Size(992, 674);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "FPL";
+            // 
+            // dataGridView_FPL
+            // 
+            this.dataGridView_FPL.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView_FPL.Location = new System.Drawing.Point(0, 0);
+            this.dataGridView_FPL.Name = "dataGridView_FPL";
+            this.dataGridView_FPL.RowTemplate.Height = 26;
+            this.dataGridView_FPL.Size = new System.Drawing.Size(992, 674);
+            this.dataGridView_FPL.TabIndex = 0;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            this.dataGridView_FPL.RowsDefaultCellStyle = dataGridViewCellStyle2;
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.Controls.Add(this.dataGridView_PS);
+            this.tabPage3.Location = new System.Drawing.Point(4, 22);
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Size = new System.Drawing.Size(992, 674);
+            this.tabPage3.TabIndex = 2;
+            this.tabPage3.Text = "PS";
+            // 
+            // dataGridView_PS
+            // 
+            this.dataGridView_PS.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView_PS.Location = new System.Drawing.Point(0, 0);
+            this.dataGridView_PS.Name = "dataGridView_PS";
+            this.dataGridView_PS.RowTemplate.Height = 26;
+            this.dataGridView_PS.Size = new System.Drawing.Size(992, 674);
+            this.dataGridView_PS.TabIndex = 0;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            this.dataGridView_PS.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            // 
+            // tabPage4
+            // 
+            this.tabPage4.Controls.Add(this.groupBox1);
+            this.tabPage4.Controls.Add(this.groupBox2);
+            this.tabPage4.Controls.Add(this.progressBar1);
+            this.tabPage4.Controls.Add(this.label40);
+            this.tabPage4.Controls.Add(this.label39);
+            this.tabPage4.Controls.Add(this.richTextBox1);
+            this.tabPage4.Location = new System.Drawing.Point(4, 22);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Size = new System.Drawing.Size(992, 674);
+            this.tabPage4.TabIndex = 3;
+            this.tabPage4.Text = "通讯";
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.txtStationNo1);
+            this.groupBox1.Controls.Add(this.txtStationNo2);
+            this.groupBox1.Controls.Add(this.txtStationNo3);
+            this.groupBox1.Controls.Add(this.txtStationNo4);
+            this.groupBox1.Controls.Add(this.txtStationNo5);
+            this.groupBox1.Controls.Add(this.txtStationNo6);
+            this.groupBox1.Controls.Add(this.txtStationNo7);
+            this.groupBox1.Controls.Add(this.txtStationNo8);
+            this.groupBox1.Controls.Add(this.txtStationNo9);
+            this.groupBox1.Controls.Add(this.txtStationNo10);
+            this.groupBox1.Controls.Add(this.btnConn1);
+            this.groupBox1.Controls.Add(this.btnConn2);
+            this.groupBox1.Controls.Add(this.btnConn3);
+            this.groupBox1.Controls.Add(this.btnConn4);
+            this.groupBox1.Controls.Add(this.btnConn5);
+            this.groupBox1.Controls.Add(this.btnConn6);
+            this.groupBox1.Controls.Add(this.btnConn7);
+            this.groupBox1.Controls.Add(this.btnConn8);
+            this.groupBox1.Controls.Add(this.btnConn9);
+            this.groupBox1.Controls.Add(this.btnConn10);
+            this.groupBox1.Controls.Add(this.cbBox_channeng);
+            this.groupBox1.Location = new System.Drawing.Point(8, 8);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(976, 120);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "FPL 站号1-10";
+            // 
+            // txtStationNo1
+            // 
+            this.txtStationNo1.Location = new System.Drawing.Point(10, 22);
+            this.txtStationNo1.Name = "txtStationNo1";
+            this.txtStationNo1.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo1.TabIndex = 0;
+            // 
+            // txtStationNo2
+            // 
+            this.txtStationNo2.Location = new System.Drawing.Point(105, 22);
+            this.txtStationNo2.Name = "txtStationNo2";
+            this.txtStationNo2.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo2.TabIndex = 2;
+            // 
+            // txtStationNo3
+            // 
+            this.txtStationNo3.Location = new System.Drawing.Point(200, 22);
+            this.txtStationNo3.Name = "txtStationNo3";
+            this.txtStationNo3.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo3.TabIndex = 4;
+            // 
+            // txtStationNo4
+            // 
+            this.txtStationNo4.Location = new System.Drawing.Point(295, 22);
+            this.txtStationNo4.Name = "txtStationNo4";
+            this.txtStationNo4.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo4.TabIndex = 6;
+            // 
+            // txtStationNo5
+            // 
+            this.txtStationNo5.Location = new System.Drawing.Point(390, 22);
+            this.txtStationNo5.Name = "txtStationNo5";
+            this.txtStationNo5.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo5.TabIndex = 8;
+            // 
+            // txtStationNo6
+            // 
+            this.txtStationNo6.Location = new System.Drawing.Point(485, 22);
+            this.txtStationNo6.Name = "txtStationNo6";
+            this.txtStationNo6.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo6.TabIndex = 10;
+            // 
+            // txtStationNo7
+            // 
+            this.txtStationNo7.Location = new System.Drawing.Point(580, 22);
+            this.txtStationNo7.Name = "txtStationNo7";
+            this.txtStationNo7.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo7.TabIndex = 12;
+            // 
+            // txtStationNo8
+            // 
+            this.txtStationNo8.Location = new System.Drawing.Point(675, 22);
+            this.txtStationNo8.Name = "txtStationNo8";
+            this.txtStationNo8.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo8.TabIndex = 14;
+            // 
+            // txtStationNo9
+            // 
+            this.txtStationNo9.Location = new System.Drawing.Point(770, 22);
+            this.txtStationNo9.Name = "txtStationNo9";
+            this.txtStationNo9.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo9.TabIndex = 16;
+            // 
+            // txtStationNo10
+            // 
+            this.txtStationNo10.Location = new System.Drawing.Point(865, 22);
+            this.txtStationNo10.Name = "txtStationNo10";
+            this.txtStationNo10.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo10.TabIndex = 18;
+            // 
+            // btnConn1
+            // 
+            this.btnConn1.Location = new System.Drawing.Point(10, 50);
+            this.btnConn1.Name = "btnConn1";
+            this.btnConn1.Size = new System.Drawing.Size(85, 28);
+            this.btnConn1.TabIndex = 1;
+            this.btnConn1.Text = "连接";
+            this.btnConn1.Click += new System.EventHandler(this.btnConn1_Click);
+            // 
+            // btnConn2
+            // 
+            this.btnConn2.Location = new System.Drawing.Point(105, 50);
+            this.btnConn2.Name = "btnConn2";
+            this.btnConn2.Size = new System.Drawing.Size(85, 28);
+            this.btnConn2.TabIndex = 3;
+            this.btnConn2.Text = "连接";
+            this.btnConn2.Click += new System.EventHandler(this.btnConn2_Click);
+            // 
+            // btnConn3
+            // 
+            this.btnConn3.Location = new System.Drawing.Point(200, 50);
+            this.btnConn3.Name = "btnConn3";
+            this.btnConn3.Size = new System.Drawing.Size(85, 28);
+            this.btnConn3.TabIndex = 5;
+            this.btnConn3.Text = "连接";
+            this.btnConn3.Click += new System.EventHandler(this.btnConn3_Click);
+            // 
+            // btnConn4
+            // 
+            this.btnConn4.Location = new System.Drawing.Point(295, 50);
+            this.btnConn4.Name = "btnConn4";
+            this.btnConn4.Size = new System.Drawing.Size(85, 28);
+            this.btnConn4.TabIndex = 7;
+            this.btnConn4.Text = "连接";
+            this.btnConn4.Click += new System.EventHandler(this.btnConn4_Click);
+            // 
+            // btnConn5
+            // 
+            this.btnConn5.Location = new System.Drawing.Point(390, 50);
+            this.btnConn5.Name = "btnConn5";
+            this.btnConn5.Size = new System.Drawing.Size(85, 28);
+            this.btnConn5.TabIndex = 9;
+            this.btnConn5.Text = "连接";
+            this.btnConn5.Click += new System.EventHandler(this.btnConn5_Click);
+            // 
+            // btnConn6
+            // 
+            this.btnConn6.Location = new System.Drawing.Point(485, 50);
+            this.btnConn6.Name = "btnConn6";
+            this.btnConn6.Size = new System.Drawing.Size(85, 28);
+            this.btnConn6.TabIndex = 11;
+            this.btnConn6.Text = "连接";
+            this.btnConn6.Click += new System.EventHandler(this.btnConn6_Click);
+            // 
+            // btnConn7
+            // 
+            this.btnConn7.Location = new System.Drawing.Point(580, 50);
+            this.btnConn7.Name = "btnConn7";
+            this.btnConn7.Size = new System.Drawing.Size(85, 28);
+            this.btnConn7.TabIndex = 13;
+            this.btnConn7.Text = "连接";
+            this.btnConn7.Click += new System.EventHandler(this.btnConn7_Click);
+            // 
+            // btnConn8
+            // 
+            this.btnConn8.Location = new System.Drawing.Point(675, 50);
+            this.btnConn8.Name = "btnConn8";
+            this.btnConn8.Size = new System.Drawing.Size(85, 28);
+            this.btnConn8.TabIndex = 15;
+            this.btnConn8.Text = "连接";
+            this.btnConn8.Click += new System.EventHandler(this.btnConn8_Click);
+            // 
+            // btnConn9
+            // 
+            this.btnConn9.Location = new System.Drawing.Point(770, 50);
+            this.btnConn9.Name = "btnConn9";
+            this.btnConn9.Size = new System.Drawing.Size(85, 28);
+            this.btnConn9.TabIndex = 17;
+            this.btnConn9.Text = "连接";
+            this.btnConn9.Click += new System.EventHandler(this.btnConn9_Click);
+            // 
+            // btnConn10
+            // 
+            this.btnConn10.Location = new System.Drawing.Point(865, 50);
+            this.btnConn10.Name = "btnConn10";
+            this.btnConn10.Size = new System.Drawing.Size(85, 28);
+            this.btnConn10.TabIndex = 19;
+            this.btnConn10.Text = "连接";
+            this.btnConn10.Click += new System.EventHandler(this.btnConn10_Click);
+            // 
+            // cbBox_channeng
+            // 
+            this.cbBox_channeng.Items.AddRange(new object[] {
+            "今天A班",
+            "今天B班",
+            "昨天A班",
+            "昨天B班"});
+            this.cbBox_channeng.Location = new System.Drawing.Point(10, 86);
+            this.cbBox_channeng.Name = "cbBox_channeng";
+            this.cbBox_channeng.Size = new System.Drawing.Size(120, 21);
+            this.cbBox_channeng.TabIndex = 20;
+            this.cbBox_channeng.Text = "今天A班";
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.txtStationNo1_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo2_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo3_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo4_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo5_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo6_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo7_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo8_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo9_PS);
+            this.groupBox2.Controls.Add(this.txtStationNo10_PS);
+            this.groupBox2.Controls.Add(this.btnConn1_PS);
+            this.groupBox2.Controls.Add(this.btnConn2_PS);
+            this.groupBox2.Controls.Add(this.btnConn3_PS);
+            this.groupBox2.Controls.Add(this.btnConn4_PS);
+            this.groupBox2.Controls.Add(this.btnConn5_PS);
+            this.groupBox2.Controls.Add(this.btnConn6_PS);
+            this.groupBox2.Controls.Add(this.btnConn7_PS);
+            this.groupBox2.Controls.Add(this.btnConn8_PS);
+            this.groupBox2.Controls.Add(this.btnConn9_PS);
+            this.groupBox2.Controls.Add(this.btnConn10_PS);
+            this.groupBox2.Controls.Add(this.cbBox_PS_channeng);
+            this.groupBox2.Location = new System.Drawing.Point(8, 136);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(976, 120);
+            this.groupBox2.TabIndex = 1;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "PS 站号11-20";
+            // 
+            // txtStationNo1_PS
+            // 
+            this.txtStationNo1_PS.Location = new System.Drawing.Point(10, 22);
+            this.txtStationNo1_PS.Name = "txtStationNo1_PS";
+            this.txtStationNo1_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo1_PS.TabIndex = 0;
+            // 
+            // txtStationNo2_PS
+            // 
+            this.txtStationNo2_PS.Location = new System.Drawing.Point(105, 22);
+            this.txtStationNo2_PS.Name = "txtStationNo2_PS";
+            this.txtStationNo2_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo2_PS.TabIndex = 2;
+            // 
+            // txtStationNo3_PS
+            // 
+            this.txtStationNo3_PS.Location = new System.Drawing.Point(200, 22);
+            this.txtStationNo3_PS.Name = "txtStationNo3_PS";
+            this.txtStationNo3_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo3_PS.TabIndex = 4;
+            // 
+            // txtStationNo4_PS
+            // 
+            this.txtStationNo4_PS.Location = new System.Drawing.Point(295, 22);
+            this.txtStationNo4_PS.Name = "txtStationNo4_PS";
+            this.txtStationNo4_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo4_PS.TabIndex = 6;
+            // 
+            // txtStationNo5_PS
+            // 
+            this.txtStationNo5_PS.Location = new System.Drawing.Point(390, 22);
+            this.txtStationNo5_PS.Name = "txtStationNo5_PS";
+            this.txtStationNo5_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo5_PS.TabIndex = 8;
+            // 
+            // txtStationNo6_PS
+            // 
+            this.txtStationNo6_PS.Location = new System.Drawing.Point(485, 22);
+            this.txtStationNo6_PS.Name = "txtStationNo6_PS";
+            this.txtStationNo6_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo6_PS.TabIndex = 10;
+            // 
+            // txtStationNo7_PS
+            // 
+            this.txtStationNo7_PS.Location = new System.Drawing.Point(580, 22);
+            this.txtStationNo7_PS.Name = "txtStationNo7_PS";
+            this.txtStationNo7_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo7_PS.TabIndex = 12;
+            // 
+            // txtStationNo8_PS
+            // 
+            this.txtStationNo8_PS.Location = new System.Drawing.Point(675, 22);
+            this.txtStationNo8_PS.Name = "txtStationNo8_PS";
+            this.txtStationNo8_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo8_PS.TabIndex = 14;
+            // 
+            // txtStationNo9_PS
+            // 
+            this.txtStationNo9_PS.Location = new System.Drawing.Point(770, 22);
+            this.txtStationNo9_PS.Name = "txtStationNo9_PS";
+            this.txtStationNo9_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo9_PS.TabIndex = 16;
+            // 
+            // txtStationNo10_PS
+            // 
+            this.txtStationNo10_PS.Location = new System.Drawing.Point(865, 22);
+            this.txtStationNo10_PS.Name = "txtStationNo10_PS";
+            this.txtStationNo10_PS.Size = new System.Drawing.Size(85, 21);
+            this.txtStationNo10_PS.TabIndex = 18;
+            // 
+            // btnConn1_PS
+            // 
+            this.btnConn1_PS.Location = new System.Drawing.Point(10, 50);
+            this.btnConn1_PS.Name = "btnConn1_PS";
+            this.btnConn1_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn1_PS.TabIndex = 1;
+            this.btnConn1_PS.Text = "连接";
+            this.btnConn1_PS.Click += new System.EventHandler(this.btnConn1_PS_Click_1);
+            // 
+            // btnConn2_PS
+            // 
+            this.btnConn2_PS.Location = new System.Drawing.Point(105, 50);
+            this.btnConn2_PS.Name = "btnConn2_PS";
+            this.btnConn2_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn2_PS.TabIndex = 3;
+            this.btnConn2_PS.Text = "连接";
+            this.btnConn2_PS.Click += new System.EventHandler(this.btnConn2_PS_Click);
+            // 
+            // btnConn3_PS
+            // 
+            this.btnConn3_PS.Location = new System.Drawing.Point(200, 50);
+            this.btnConn3_PS.Name = "btnConn3_PS";
+            this.btnConn3_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn3_PS.TabIndex = 5;
+            this.btnConn3_PS.Text = "连接";
+            this.btnConn3_PS.Click += new System.EventHandler(this.btnConn3_PS_Click);
+            // 
+            // btnConn4_PS
+            // 
+            this.btnConn4_PS.Location = new System.Drawing.Point(295, 50);
+            this.btnConn4_PS.Name = "btnConn4_PS";
+            this.btnConn4_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn4_PS.TabIndex = 7;
+            this.btnConn4_PS.Text = "连接";
+            this.btnConn4_PS.Click += new System.EventHandler(this.btnConn4_PS_Click);
+            // 
+            // btnConn5_PS
+            // 
+            this.btnConn5_PS.Location = new System.Drawing.Point(390, 50);
+            this.btnConn5_PS.Name = "btnConn5_PS";
+            this.btnConn5_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn5_PS.TabIndex = 9;
+            this.btnConn5_PS.Text = "连接";
+            this.btnConn5_PS.Click += new System.EventHandler(this.btnConn5_PS_Click);
+            // 
+            // btnConn6_PS
+            // 
+            this.btnConn6_PS.Location = new System.Drawing.Point(485, 50);
+            this.btnConn6_PS.Name = "btnConn6_PS";
+            this.btnConn6_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn6_PS.TabIndex = 11;
+            this.btnConn6_PS.Text = "连接";
+            this.btnConn6_PS.Click += new System.EventHandler(this.btnConn6_PS_Click);
+            // 
+            // btnConn7_PS
+            // 
+            this.btnConn7_PS.Location = new System.Drawing.Point(580, 50);
+            this.btnConn7_PS.Name = "btnConn7_PS";
+            this.btnConn7_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn7_PS.TabIndex = 13;
+            this.btnConn7_PS.Text = "连接";
+            this.btnConn7_PS.Click += new System.EventHandler(this.btnConn7_PS_Click);
+            // 
+            // btnConn8_PS
+            // 
+            this.btnConn8_PS.Location = new System.Drawing.Point(675, 50);
+            this.btnConn8_PS.Name = "btnConn8_PS";
+            this.btnConn8_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn8_PS.TabIndex = 15;
+            this.btnConn8_PS.Text = "连接";
+            this.btnConn8_PS.Click += new System.EventHandler(this.btnConn8_PS_Click);
+            // 
+            // btnConn9_PS
+            // 
+            this.btnConn9_PS.Location = new System.Drawing.Point(770, 50);
+            this.btnConn9_PS.Name = "btnConn9_PS";
+            this.btnConn9_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn9_PS.TabIndex = 17;
+            this.btnConn9_PS.Text = "连接";
+            this.btnConn9_PS.Click += new System.EventHandler(this.btnConn9_PS_Click);
+            // 
+            // btnConn10_PS
+            // 
+            this.btnConn10_PS.Location = new System.Drawing.Point(865, 50);
+            this.btnConn10_PS.Name = "btnConn10_PS";
+            this.btnConn10_PS.Size = new System.Drawing.Size(85, 28);
+            this.btnConn10_PS.TabIndex = 19;
+            this.btnConn10_PS.Text = "连接";
+            this.btnConn10_PS.Click += new System.EventHandler(this.btnConn10_PS_Click);
+            // 
+            // cbBox_PS_channeng
+            // 
+            this.cbBox_PS_channeng.Items.AddRange(new object[] {
+            "今天A班",
+            "今天B班",
+            "昨天A班",
+            "昨天B班"});
+            this.cbBox_PS_channeng.Location = new System.Drawing.Point(10, 86);
+            this.cbBox_PS_channeng.Name = "cbBox_PS_channeng";
+            this.cbBox_PS_channeng.Size = new System.Drawing.Size(120, 21);
+            this.cbBox_PS_channeng.TabIndex = 20;
+            this.cbBox_PS_channeng.Text = "今天A班";
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(8, 266);
+            this.progressBar1.Maximum = 40;
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(600, 23);
+            this.progressBar1.TabIndex = 2;
+            // 
+            // label40
+            // 
+            this.label40.AutoSize = true;
+            this.label40.Location = new System.Drawing.Point(620, 270);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(11, 12);
+            this.label40.TabIndex = 3;
+            this.label40.Text = "0";
+            // 
+            // label39
+            // 
+            this.label39.AutoSize = true;
+            this.label39.Location = new System.Drawing.Point(700, 270);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(11, 12);
+            this.label39.TabIndex = 4;
+            this.label39.Text = "0";
+            // 
+            // richTextBox1
+            // 
+            this.richTextBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+                        | System.Windows.Forms.AnchorStyles.Left) 
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.richTextBox1.Location = new System.Drawing.Point(8, 298);
+            this.richTextBox1.Name = "richTextBox1";
+            this.richTextBox1.Size = new System.Drawing.Size(976, 368);
+            this.richTextBox1.TabIndex = 5;
+            this.richTextBox1.Text = "";
+            // 
+            // FPL_PLC监控
+            // 
+            this.FPL_PLC监控.Enabled = true;
+            this.FPL_PLC监控.Interval = 1000;
+            this.FPL_PLC监控.Tick += new System.EventHandler(this.FPL_PLC监控_Tick);
+            // 
+            // PS_PLC监控
+            // 
+            this.PS_PLC监控.Enabled = true;
+            this.PS_PLC监控.Interval = 1000;
+            this.PS_PLC监控.Tick += new System.EventHandler(this.PS_PLC监控_Tick);
+            // 
+            // FPL
+            // 
+            this.FPL.Enabled = true;
+            this.FPL.Interval = 1000;
+            this.FPL.Tick += new System.EventHandler(this.FPL_Tick);
+            // 
+            // PS
+            // 
+            this.PS.Enabled = true;
+            this.PS.Interval = 1000;
+            this.PS.Tick += new System.EventHandler(this.PS_Tick);
+            // 
+            // 主页监控
+            // 
+            this.主页监控.Enabled = true;
+            this.主页监控.Interval = 1000;
+            this.主页监控.Tick += new System.EventHandler(this.主页监控_Tick);
+            // 
+            // Form1
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "Form1";
+            this.Text = "PLD机台信号拍摄监控系统";
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage3.ResumeLayout(false);
+            this.tabPage4.ResumeLayout(false);
+            this.tabPage4.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_FPL)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_PS)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridView dataGridView_FPL;
+        private System.Windows.Forms.DataGridView dataGridView_PS;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.TextBox txtStationNo1;
+        private System.Windows.Forms.TextBox txtStationNo2;
+        private System.Windows.Forms.TextBox txtStationNo3;
+        private System.Windows.Forms.TextBox txtStationNo4;
+        private System.Windows.Forms.TextBox txtStationNo5;
+        private System.Windows.Forms.TextBox txtStationNo6;
+        private System.Windows.Forms.TextBox txtStationNo7;
+        private System.Windows.Forms.TextBox txtStationNo8;
+        private System.Windows.Forms.TextBox txtStationNo9;
+        private System.Windows.Forms.TextBox txtStationNo10;
+        private System.Windows.Forms.Button btnConn1;
+        private System.Windows.Forms.Button btnConn2;
+        private System.Windows.Forms.Button btnConn3;
+        private System.Windows.Forms.Button btnConn4;
+        private System.Windows.Forms.Button btnConn5;
+        private System.Windows.Forms.Button btnConn6;
+        private System.Windows.Forms.Button btnConn7;
+        private System.Windows.Forms.Button btnConn8;
+        private System.Windows.Forms.Button btnConn9;
+        private System.Windows.Forms.Button btnConn10;
+        private System.Windows.Forms.TextBox txtStationNo1_PS;
+        private System.Windows.Forms.TextBox txtStationNo2_PS;
+        private System.Windows.Forms.TextBox txtStationNo3_PS;
+        private System.Windows.Forms.TextBox txtStationNo4_PS;
+        private System.Windows.Forms.TextBox txtStationNo5_PS;
+        private System.Windows.Forms.TextBox txtStationNo6_PS;
+        private System.Windows.Forms.TextBox txtStationNo7_PS;
+        private System.Windows.Forms.TextBox txtStationNo8_PS;
+        private System.Windows.Forms.TextBox txtStationNo9_PS;
+        private System.Windows.Forms.TextBox txtStationNo10_PS;
+        private System.Windows.Forms.Button btnConn1_PS;
+        private System.Windows.Forms.Button btnConn2_PS;
+        private System.Windows.Forms.Button btnConn3_PS;
+        private System.Windows.Forms.Button btnConn4_PS;
+        private System.Windows.Forms.Button btnConn5_PS;
+        private System.Windows.Forms.Button btnConn6_PS;
+        private System.Windows.Forms.Button btnConn7_PS;
+        private System.Windows.Forms.Button btnConn8_PS;
+        private System.Windows.Forms.Button btnConn9_PS;
+        private System.Windows.Forms.Button btnConn10_PS;
+        private System.Windows.Forms.ComboBox cbBox_channeng;
+        private System.Windows.Forms.ComboBox cbBox_PS_channeng;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.RichTextBox richTextBox1;
+        private System.Windows.Forms.Timer FPL_PLC监控;
+        private System.Windows.Forms.Timer PS_PLC监控;
+        private System.Windows.Forms.Timer FPL;
+        private System.Windows.Forms.Timer PS;
+        private System.Windows.Forms.Timer 主页监控;
     }
 }
