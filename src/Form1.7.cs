@@ -33,7 +33,7 @@ namespace PLDTest2
             dataGridView_FPL.AllowUserToResizeRows = false;
 
             //禁止用户添加行
-            dataGridView1.AllowUserToAddRows = false;
+            dataGridView_FPL.AllowUserToAddRows = false;
 
             // 42 columns: column 0 holds the line label, columns 1 to 36 hold counters and columns
             // 37 to 41 hold notes (1 + 36 + 5 = 42). Every row block below writes up to Cells[41],

@@ -24,7 +24,7 @@ namespace PLDTest2
             // heights by dragging.
             dataGridView_PS.AllowUserToResizeColumns = false;
             dataGridView_PS.AllowUserToResizeRows = false;
-            dataGridView1.AllowUserToAddRows = false;
+            dataGridView_PS.AllowUserToAddRows = false;
             // This must come before the Columns[i] lookups below. Those indexes run from 0 to 42,
             // so a count under 43 makes Columns[42] throw. When the count is already 43, setting
             // it again adds or removes no columns, and the names survive between ticks.
