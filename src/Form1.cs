@@ -900,6 +900,21 @@ namespace PLDTest2
                 MessageBox.Show(ex.Message);
             }
         }
+
+        /// <summary>
+        /// Ctrl+V on the home grid pastes the clipboard block at the selected cell.
+        /// </summary>
+        private void dataGridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.V)
+            {
+                // Under Mono the Ctrl key alone opens the cell's editor, whose own paste would put
+                // the whole block into the selected cell; close it unchanged first.
+                dataGridView1.CancelEdit();
+                dataGridView1.EndEdit();
+                dgvPaste(dataGridView1);
+            }
+        }
         #endregion
 
         #region 所有PLC变量
