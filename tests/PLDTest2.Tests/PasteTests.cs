@@ -1,0 +1,52 @@
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PLDTest2.Tests
+{
+    public class PasteTests
+    {
+        static void PressCtrlV(DataGridView grid)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new KeyEventArgs(Keys.Control | Keys.V) });
+        }
+
+        [Fact]
+        public void CtrlVPastesATabSeparatedBlockAtTheSelectedCell()
+        {
+            Ui.Run("", form =>
+            {
+                Ui.Tick(form, "主页监控");
+                DataGridView grid = Ui.Field<DataGridView>(form, "dataGridView1");
+                grid.CurrentCell = grid.Rows[2].Cells[1];
+                Clipboard.SetText("a\tb\nc\td");
+
+                PressCtrlV(grid);
+
+                Assert.Equal("a", grid.Rows[2].Cells[1].Value);
+                Assert.Equal("b", grid.Rows[2].Cells[2].Value);
+                Assert.Equal("c", grid.Rows[3].Cells[1].Value);
+                Assert.Equal("d", grid.Rows[3].Cells[2].Value);
+            });
+        }
+
+        [Fact]
+        public void CtrlVWithNoTextOnTheClipboardLeavesTheGrid()
+        {
+            Ui.Run("", form =>
+            {
+                Ui.Tick(form, "主页监控");
+                DataGridView grid = Ui.Field<DataGridView>(form, "dataGridView1");
+                grid.CurrentCell = grid.Rows[2].Cells[1];
+                grid.Rows[2].Cells[1].Value = "kept";
+                Clipboard.Clear();
+
+                PressCtrlV(grid);
+
+                Assert.Equal("kept", grid.Rows[2].Cells[1].Value);
+                Assert.Null(grid.Rows[3].Cells[1].Value);
+            });
+        }
+    }
+}
