@@ -908,10 +908,11 @@ namespace PLDTest2
         {
             if (e.Control && e.KeyCode == Keys.V)
             {
-                // Under Mono the Ctrl key alone opens the cell's editor, whose own paste would put
-                // the whole block into the selected cell; close it unchanged first.
+                // Under Mono the V press opens the cell's editor, whose own paste would put the whole
+                // block into the selected cell; close it unchanged first and give the grid its focus back.
                 dataGridView1.CancelEdit();
                 dataGridView1.EndEdit();
+                dataGridView1.Focus();
                 dgvPaste(dataGridView1);
             }
         }

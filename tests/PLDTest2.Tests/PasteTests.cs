@@ -21,8 +21,15 @@ namespace PLDTest2.Tests
                 DataGridView grid = Ui.Field<DataGridView>(form, "dataGridView1");
                 grid.CurrentCell = grid.Rows[2].Cells[1];
                 Clipboard.SetText("a\tb\nc\td");
+                // Under Mono the V press opens the cell's editor, which takes the focus.
+                grid.Focus();
+                grid.BeginEdit(false);
+                Application.DoEvents();
 
                 PressCtrlV(grid);
+                Application.DoEvents();
+
+                Assert.True(grid.Focused);
 
                 Assert.Equal("a", grid.Rows[2].Cells[1].Value);
                 Assert.Equal("b", grid.Rows[2].Cells[2].Value);
