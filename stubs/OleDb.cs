@@ -3,7 +3,9 @@
 // OleDbConnection's finalizer. These two types take the place of System.Data's (warning CS0436 is
 // off in the csproj for that) and hand the reading of the workbook to NPOI. Only what
 // LoadDataExcel and LoadDataExcel1 call is here: the query form "select * from [NAME$]", with the
-// first row giving the column names (HDR=Yes) and every cell read as its displayed text.
+// first row giving the column names (HDR=Yes) and every cell read as its displayed text. As the
+// provider does, an open connection keeps the workbook open, letting others only read it, until
+// Dispose.
 using System;
 using System.Data;
 using System.IO;
@@ -12,9 +14,10 @@ using NPOI.SS.UserModel;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection
+    public class OleDbConnection : IDisposable
     {
         private readonly string connectionString;
+        private FileStream workbook;
 
         public OleDbConnection(string connectionString)
         {
@@ -43,6 +46,14 @@ namespace System.Data.OleDb
         {
             if (!File.Exists(DataSource))
                 throw new FileNotFoundException("The workbook was not found.", DataSource);
+            workbook = new FileStream(DataSource, FileMode.Open, FileAccess.Read, FileShare.Read);
+        }
+
+        public void Dispose()
+        {
+            if (workbook != null)
+                workbook.Dispose();
+            workbook = null;
         }
     }
 
