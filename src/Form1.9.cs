@@ -28,18 +28,21 @@ namespace PLDTest2
             string sqlstr = "Provider=Microsoft.Ace.OLEDB.12.0;Persist Security Info=False;\r\n" +
                             "Data Source=.\\PLC地址_FPL.xls;Extended Properties=Excel 12.0";
 
-            OleDbConnection myConn = new OleDbConnection(sqlstr);// 创建连接                                                                                 
-            myConn.Open();  // 打开连接                                                            
+            // The using block closes the connection, and with it the workbook, also when Fill throws.
+            using (OleDbConnection myConn = new OleDbConnection(sqlstr))// 创建连接
+            {
+                myConn.Open();  // 打开连接                                                            
 
-            // The "$" suffix selects the whole worksheet named sheet1. By default the first row is
-            // read as column names.
-            string selStr = "select * from [sheet1$]";
-            OleDbDataAdapter adp = new OleDbDataAdapter(selStr, myConn);
-            System.Data.DataSet ds = new System.Data.DataSet();
-            // Fill puts the rows into one new table named "Table" inside the returned DataSet.
-            adp.Fill(ds);
-         
-            return ds;
+                // The "$" suffix selects the whole worksheet named sheet1. By default the first row is
+                // read as column names.
+                string selStr = "select * from [sheet1$]";
+                OleDbDataAdapter adp = new OleDbDataAdapter(selStr, myConn);
+                System.Data.DataSet ds = new System.Data.DataSet();
+                // Fill puts the rows into one new table named "Table" inside the returned DataSet.
+                adp.Fill(ds);
+
+                return ds;
+            }
         }
 
         public System.Data.DataSet LoadDataExcel1(String Path1)
@@ -48,15 +51,17 @@ namespace PLDTest2
             string sqlstr = "Provider=Microsoft.Ace.OLEDB.12.0;Persist Security Info=False;\r\n" +
                             "Data Source=.\\PLC地址_PS.xls;Extended Properties=Excel 12.0";
 
-            OleDbConnection myConn = new OleDbConnection(sqlstr);// 创建连接                                                                                 
-            myConn.Open();  // 打开连接                                                            
+            using (OleDbConnection myConn = new OleDbConnection(sqlstr))// 创建连接
+            {
+                myConn.Open();  // 打开连接                                                            
 
-            string selStr = "select * from [sheet1$]";
-            OleDbDataAdapter adp = new OleDbDataAdapter(selStr, myConn);
-            System.Data.DataSet ds = new System.Data.DataSet();
-            adp.Fill(ds);
+                string selStr = "select * from [sheet1$]";
+                OleDbDataAdapter adp = new OleDbDataAdapter(selStr, myConn);
+                System.Data.DataSet ds = new System.Data.DataSet();
+                adp.Fill(ds);
 
-            return ds;
+                return ds;
+            }
         }
 
         

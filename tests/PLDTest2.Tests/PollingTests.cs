@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,6 +21,10 @@ namespace PLDTest2.Tests
                 Assert.Equal(46, ps.Rows.Count);
                 Assert.Equal("昨天B班", ps.Columns[4].ColumnName);
                 Assert.Equal("D4045", ps.Rows[45][4]);
+
+                // Both connections are closed again: nothing holds the workbooks any more.
+                foreach (string workbook in new[] { "PLC地址_FPL.xls", "PLC地址_PS.xls" })
+                    new FileStream(workbook, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             });
         }
 
