@@ -882,7 +882,8 @@ namespace PLDTest2
                 for (int ss = 0; ss < num; ss++)
                 {
                     string[] arr1;
-                    s1 = arr[ss];
+                    // A spreadsheet copy ends its lines with "\r\n"; the '\r' left by the split is dropped.
+                    s1 = arr[ss].TrimEnd('\r');
                     arr1 = s1.Split('\t');
                     for (int tt = 0; tt < arr1.Length; tt++)
                     {

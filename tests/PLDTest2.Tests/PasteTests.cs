@@ -20,7 +20,8 @@ namespace PLDTest2.Tests
                 Ui.Tick(form, "主页监控");
                 DataGridView grid = Ui.Field<DataGridView>(form, "dataGridView1");
                 grid.CurrentCell = grid.Rows[2].Cells[1];
-                Clipboard.SetText("a\tb\nc\td");
+                // A spreadsheet copy, with Windows line endings.
+                Clipboard.SetText("a\tb\r\nc\td");
                 // Under Mono the V press opens the cell's editor, which takes the focus.
                 grid.Focus();
                 grid.BeginEdit(false);
