@@ -25,6 +25,12 @@ namespace PLDTest2
             { Dier_PS = 3; }
             if (cbBox_PS == "昨天B班")
             { Dier_PS = 4; }
+            // The reset runs before anything here can throw, so the tick after row 45 reads row 1
+            // even when the tick for row 45 failed. Rows 1, 44 and 45 are read but stored nowhere,
+            // and row 0 is never read once the counter has wrapped. Tables[0] needs at least 46
+            // rows, or the lookup for row 45 throws.
+            if (SerialNumber2 > 44)
+            { SerialNumber2 = 0; }
             // The counter moves before the sheet lookup, so the row read, the label and every
             // switch below in this tick all use the same value. Starting from 0, the first tick
             // reads row 1.
@@ -51,8 +57,7 @@ namespace PLDTest2
             // key for all eleven switches.
             izIXH = SerialNumber2.ToString();
             PS_IXH = SerialNumber2.ToString();
-            // This label is set before the wrap at the end, so it shows 44 and 45 when those rows
-            // are read. This handler never sets it to 0.
+            // This label shows 44 and 45 when those rows are read. This handler never sets it to 0.
             label40.Text = izIXH.ToString();
 
             //PS1
@@ -1550,13 +1555,6 @@ namespace PLDTest2
                     ExtraValue42 = ikx1;
                     break;
             }
-            // The reset runs only after all eleven reads, so the tick that raises the counter to
-            // 45 still reads row 45 and all eleven controllers before the wrap. After the reset,
-            // the next tick adds 1 and reads row 1, which no switch handles. Rows 1, 44 and 45 are
-            // therefore read but stored nowhere. Once the counter has wrapped, row 0 is never read
-            // by this handler. Tables[0] needs at least 46 rows, or the lookup for row 45 throws.
-            if (SerialNumber2 > 44)
-            { SerialNumber2 = 0; }
         }
     }
 }

@@ -67,12 +67,16 @@ namespace PLDTest2
         else
           progressBar1.Value = 0;
       }
+      // The wrap-around runs first, before anything here can throw, so the tick after row 41 goes
+      // back to row 1 even when the tick that read row 41 failed. A cycle covers rows 1 to 41.
+      if (SerialNumber > 40)
+        SerialNumber = 0;
       // The counter is advanced before it is used. The row index, the label text and the storage
       // key all come from this one value, so they always refer to the same row. Once the counter
-      // has wrapped to 0 at the end of a cycle, the next tick reads row 1, not row 0. Row 0 of the
-      // table is therefore never read in steady running. The increment also happens before
-      // anything here can throw. If a row lookup or a controller read throws part way through, the
-      // next tick still moves on to the next row.
+      // has wrapped to 0, this tick reads row 1, not row 0. Row 0 of the table is therefore never
+      // read in steady running. The increment also happens before anything here can throw. If a
+      // row lookup or a controller read throws part way through, the next tick still moves on to
+      // the next row.
       ++SerialNumber;
       // The whole workbook at path is loaded again on every tick and nothing is cached between
       // ticks. An edit to the file is picked up at the next row without a restart. Every single
@@ -3189,8 +3193,7 @@ namespace PLDTest2
         }
       }
       // The eleventh controller, axActUtlType10, is read at the same address and uses IndexMap15.
-      // It is the last read of the tick, and the row counter is checked for wrap-around only after
-      // it.
+      // It is the last read of the tick.
       short[] numArray11 = new short[(short) capacity1];
       decimal num21 = (decimal) axActUtlType10.ReadDeviceBlock2(str1, (int) capacity1, out numArray11[0]);
       string str13 = numArray11[0].ToString();
@@ -3496,13 +3499,6 @@ namespace PLDTest2
           }
         }
       }
-      // The wrap-around runs last, after row 41 has been read from all eleven controllers and
-      // stored. A cycle therefore covers rows 1 to 41. This line is only reached when nothing
-      // above threw. If the sheet has no row at index 41, the row lookup throws on that tick and
-      // the reset is skipped. The counter then keeps climbing past 41, and every later tick fails
-      // the same way.
-      if (SerialNumber > 40)
-        SerialNumber = 0;
     }
   }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
@@ -60,6 +61,14 @@ namespace PLDTest2.Tests
                 Assert.Equal("41", row.Text);
                 Ui.Tick(form, "FPL_PLC监控");
                 Assert.Equal("1", row.Text);
+
+                // A tick that fails on row 41 still lets the next tick go back to row 1.
+                Ui.Tick(form, "FPL_PLC监控", 39);
+                File.Move("PLC地址_FPL.xls", "away.xls");
+                Assert.ThrowsAny<Exception>(() => Ui.Tick(form, "FPL_PLC监控"));
+                File.Move("away.xls", "PLC地址_FPL.xls");
+                Ui.Tick(form, "FPL_PLC监控");
+                Assert.Equal("1", row.Text);
             });
         }
 
@@ -89,6 +98,14 @@ namespace PLDTest2.Tests
 
                 Ui.Tick(form, "PS_PLC监控", 35);
                 Assert.Equal("45", row.Text);
+                Ui.Tick(form, "PS_PLC监控");
+                Assert.Equal("1", row.Text);
+
+                // A tick that fails on row 45 still lets the next tick go back to row 1.
+                Ui.Tick(form, "PS_PLC监控", 43);
+                File.Move("PLC地址_PS.xls", "away.xls");
+                Assert.ThrowsAny<Exception>(() => Ui.Tick(form, "PS_PLC监控"));
+                File.Move("away.xls", "PLC地址_PS.xls");
                 Ui.Tick(form, "PS_PLC监控");
                 Assert.Equal("1", row.Text);
             });
