@@ -68,13 +68,17 @@ namespace PLDTest2
             string ijx;
             // Only this first controller's value is shown on screen. The other ten values are only
             // stored in their slots.
-            label39.Text = dataIax[0].ToString();
+            // A nonzero result code means the read failed: the label and the slots keep what they
+            // had, here and in the ten blocks below.
+            if (getDataIax == 0)
+                label39.Text = dataIax[0].ToString();
             ijx = dataIax[0].ToString();
             // Row n is stored in slot n-1: case "2" fills SlotAPS1 and case "43" fills SlotAPS42,
             // and row 7 fills SlotAPS6. Any row outside 2 to 43 matches no case and leaves every
             // slot unchanged. The cases match the decimal text of the counter, so the labels must
             // stay plain numbers with no leading zeros. The ten switches below follow the same
             // row-to-slot rule.
+            if (getDataIax == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -213,6 +217,7 @@ namespace PLDTest2
             // Same row-to-slot rule as the first controller. The names change from SlotBPS to
             // Bps..Text at case "35", but the numbering carries on at 34. Between them, the two
             // groups hold the forty-two slots for this controller, and a rename has to cover both.
+            if (getDataIbx == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -348,6 +353,7 @@ namespace PLDTest2
             decimal getDataIcx = axActUtlType12.ReadDeviceBlock2(PS_DY, PinS, out dataIcx[0]);
             string ilx = dataIcx[0].ToString();
             // Third controller: row n fills Cps(n-1)Text, so row 43 fills Cps42Text.
+            if (getDataIcx == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -483,6 +489,7 @@ namespace PLDTest2
             decimal getDataIdx = axActUtlType13.ReadDeviceBlock2(PS_DY, PinS, out dataIdx[0]);
             string imx = dataIdx[0].ToString();
             // Fourth controller: row n fills Dps(n-1)Text, so row 2 fills Dps1Text.
+            if (getDataIdx == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -618,6 +625,7 @@ namespace PLDTest2
             decimal getDataIex = axActUtlType14.ReadDeviceBlock2(PS_DY, PinS, out dataIex[0]);
             string inx = dataIex[0].ToString();
             // Fifth controller: row n fills Eps(n-1)Text, so row 20 fills Eps19Text.
+            if (getDataIex == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -753,6 +761,7 @@ namespace PLDTest2
             decimal getDataIfx = axActUtlType15.ReadDeviceBlock2(PS_DY, PinS, out dataIfx[0]);
             string iox = dataIfx[0].ToString();
             // Sixth controller: row n fills FPS(n-1), so row 10 fills FPS9.
+            if (getDataIfx == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -887,6 +896,7 @@ namespace PLDTest2
             decimal getDataIgx = axActUtlType16.ReadDeviceBlock2(PS_DY, PinS, out dataIgx[0]);
             string iyx = dataIgx[0].ToString();
             // Seventh controller: row n fills GPS(n-1), so row 30 fills GPS29.
+            if (getDataIgx == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -1021,6 +1031,7 @@ namespace PLDTest2
             decimal getDataAgx = axActUtlType17.ReadDeviceBlock2(PS_DY, PinS, out dataAgx[0]);
             string iex = dataAgx[0].ToString();
             // Eighth controller: row n fills HpsSlot(n-1), so row 15 fills HpsSlot14.
+            if (getDataAgx == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -1155,6 +1166,7 @@ namespace PLDTest2
             decimal getDataBgx = axActUtlType18.ReadDeviceBlock2(PS_DY, PinS, out dataBgx[0]);
             string ihx = dataBgx[0].ToString();
             // Ninth controller: row n fills IpsSlot(n-1), so row 40 fills IpsSlot39.
+            if (getDataBgx == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -1291,6 +1303,7 @@ namespace PLDTest2
             // Same row-to-slot rule. The names change from JpsSlot to DataValue at case "25", and
             // the numbering carries on at 24. JpsSlot1 to JpsSlot23 and DataValue24 to DataValue42
             // together form this controller's forty-two slots.
+            if (getDataCgx == 0)
             switch (PS_IXH)
             {
                 case "2":
@@ -1426,6 +1439,7 @@ namespace PLDTest2
             string ikx1 = dataDgx[0].ToString();
             // Row n fills ExtraValue(n-1), so row 25 fills ExtraValue24. Rows outside 2 to 43
             // leave all ExtraValue slots unchanged.
+            if (getDataDgx == 0)
             switch (PS_IXH)
             {
                 case "2":

@@ -105,14 +105,17 @@ namespace PLDTest2
       // If the call throws, the rest of this tick is skipped, but the counter has already
       // advanced.
       int num1 = (int) axActUtlType.ReadDeviceBlock2(str1, (int) capacity1, out numArray1[0]);
-      label39.Text = numArray1[0].ToString();
+      // A nonzero result code means the read failed and the buffer holds no reading, so the label
+      // and the slot keep what they had; the ten blocks below store only on 0 as well.
+      if (num1 == 0)
+        label39.Text = numArray1[0].ToString();
       // The word arrives as a signed 16-bit short and is stored as its decimal text. A register
       // holding 65531 is therefore kept and shown as "-5".
       string str3 = numArray1[0].ToString();
       string key1 = str2;
       // The key is never null, because it comes from int.ToString(). The same holds for the key
       // checks in the ten blocks below.
-      if (key1 != null)
+      if (key1 != null && num1 == 0)
       {
         Dictionary<string, int> dictionary1;
         // The row-to-slot table is built on first use and kept in LookupTables.IndexMap05, so
@@ -433,7 +436,7 @@ namespace PLDTest2
       decimal num3 = (decimal) axActUtlType1.ReadDeviceBlock2(str1, (int) capacity1, out numArray2[0]);
       string str4 = numArray2[0].ToString();
       string key2 = str2;
-      if (key2 != null)
+      if (key2 != null && num3 == 0)
       {
         Dictionary<string, int> dictionary3;
         // Each controller has its own cached table, IndexMap06 here. Every table holds the same
@@ -743,7 +746,7 @@ namespace PLDTest2
       decimal num5 = (decimal) axActUtlType2.ReadDeviceBlock2(str1, (int) capacity1, out numArray3[0]);
       string str5 = numArray3[0].ToString();
       string key3 = str2;
-      if (key3 != null)
+      if (key3 != null && num5 == 0)
       {
         Dictionary<string, int> dictionary5;
         if ((dictionary5 = LookupTables.IndexMap07) == null)
@@ -1049,7 +1052,7 @@ namespace PLDTest2
       decimal num7 = (decimal) axActUtlType3.ReadDeviceBlock2(str1, (int) capacity1, out numArray4[0]);
       string str6 = numArray4[0].ToString();
       string key4 = str2;
-      if (key4 != null)
+      if (key4 != null && num7 == 0)
       {
         Dictionary<string, int> dictionary7;
         if ((dictionary7 = LookupTables.IndexMap08) == null)
@@ -1355,7 +1358,7 @@ namespace PLDTest2
       decimal num9 = (decimal) axActUtlType4.ReadDeviceBlock2(str1, (int) capacity1, out numArray5[0]);
       string str7 = numArray5[0].ToString();
       string key5 = str2;
-      if (key5 != null)
+      if (key5 != null && num9 == 0)
       {
         Dictionary<string, int> dictionary9;
         if ((dictionary9 = LookupTables.IndexMap09) == null)
@@ -1662,7 +1665,7 @@ namespace PLDTest2
       decimal num11 = (decimal) axActUtlType5.ReadDeviceBlock2(str1, (int) capacity1, out numArray6[0]);
       string str8 = numArray6[0].ToString();
       string key6 = str2;
-      if (key6 != null)
+      if (key6 != null && num11 == 0)
       {
         Dictionary<string, int> dictionary11;
         if ((dictionary11 = LookupTables.IndexMap10) == null)
@@ -1969,7 +1972,7 @@ namespace PLDTest2
       decimal num13 = (decimal) axActUtlType6.ReadDeviceBlock2(str1, (int) capacity1, out numArray7[0]);
       string str9 = numArray7[0].ToString();
       string key7 = str2;
-      if (key7 != null)
+      if (key7 != null && num13 == 0)
       {
         Dictionary<string, int> dictionary13;
         if ((dictionary13 = LookupTables.IndexMap11) == null)
@@ -2276,7 +2279,7 @@ namespace PLDTest2
       decimal num15 = (decimal) axActUtlType7.ReadDeviceBlock2(str1, (int) capacity1, out numArray8[0]);
       string str10 = numArray8[0].ToString();
       string key8 = str2;
-      if (key8 != null)
+      if (key8 != null && num15 == 0)
       {
         Dictionary<string, int> dictionary15;
         if ((dictionary15 = LookupTables.IndexMap12) == null)
@@ -2583,7 +2586,7 @@ namespace PLDTest2
       decimal num17 = (decimal) axActUtlType8.ReadDeviceBlock2(str1, (int) capacity1, out numArray9[0]);
       string str11 = numArray9[0].ToString();
       string key9 = str2;
-      if (key9 != null)
+      if (key9 != null && num17 == 0)
       {
         Dictionary<string, int> dictionary17;
         if ((dictionary17 = LookupTables.IndexMap13) == null)
@@ -2891,7 +2894,7 @@ namespace PLDTest2
       decimal num19 = (decimal) axActUtlType9.ReadDeviceBlock2(str1, (int) capacity1, out numArray10[0]);
       string str12 = numArray10[0].ToString();
       string key10 = str2;
-      if (key10 != null)
+      if (key10 != null && num19 == 0)
       {
         Dictionary<string, int> dictionary19;
         if ((dictionary19 = LookupTables.IndexMap14) == null)
@@ -3198,7 +3201,7 @@ namespace PLDTest2
       decimal num21 = (decimal) axActUtlType10.ReadDeviceBlock2(str1, (int) capacity1, out numArray11[0]);
       string str13 = numArray11[0].ToString();
       string key11 = str2;
-      if (key11 != null)
+      if (key11 != null && num21 == 0)
       {
         Dictionary<string, int> dictionary21;
         if ((dictionary21 = LookupTables.IndexMap15) == null)

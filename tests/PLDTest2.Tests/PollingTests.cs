@@ -43,6 +43,8 @@ namespace PLDTest2.Tests
                 Ui.Tick(form, "FPL_PLC监控", 7);
                 Assert.Equal("12", form.ValueText6);
                 Assert.Equal("34", form.BetaText6);
+                // The third station is not connected: its failed read stores nothing.
+                Assert.Null(form.GammaText6);
                 Assert.Equal("7", row.Text);
                 Assert.Equal("12", reading.Text);
                 Assert.Equal(7, Ui.Field<ProgressBar>(form, "progressBar1").Value);
@@ -85,6 +87,7 @@ namespace PLDTest2.Tests
                 Ui.Tick(form, "PS_PLC监控", 7);
                 Assert.Equal("5", form.SlotAPS6);
                 Assert.Equal("6", form.SlotBPS6);
+                Assert.Null(form.Cps6Text);
                 Assert.Equal("7", row.Text);
                 Assert.Equal("5", Ui.Field<Label>(form, "label39").Text);
 
