@@ -330,6 +330,13 @@ using NPOI.SS.Util;
             #region 方法
 
             /// <summary>
+            /// The home grid's header and cell fonts, made once; every tick hands the same two to
+            /// its new styles.
+            /// </summary>
+            private readonly Font homeHeaderFont = new Font("微软雅黑", 9, FontStyle.Bold);
+            private readonly Font homeCellFont = new Font("微软雅黑", 15, FontStyle.Bold);
+
+            /// <summary>
             /// Every call reapplies the full grid layout from scratch. Setting the same ColumnCount
             /// and RowCount again leaves existing columns, rows and cell values in place, so
             /// repeated calls do not clear the display.
@@ -352,7 +359,7 @@ using NPOI.SS.Util;
                 DataGridViewCellStyle columnHeaderStyle = new DataGridViewCellStyle();
                 // If this font family is not installed, GDI+ substitutes a default family rather
                 // than throwing, so the header font can differ between machines.
-                columnHeaderStyle.Font = new Font("微软雅黑", 9, FontStyle.Bold);
+                columnHeaderStyle.Font = homeHeaderFont;
                 // This replaces the whole header style object rather than adjusting it, so any
                 // header colours or alignment set earlier are dropped and only the font is set
                 // explicitly.
@@ -361,7 +368,7 @@ using NPOI.SS.Util;
                 {
                     ForeColor = Color.Black,
                     BackColor = Color.DodgerBlue,
-                    Font = new Font("微软雅黑", 15, FontStyle.Bold)
+                    Font = homeCellFont
                 };
                 // Despite the variable name, this style becomes the grid-wide DefaultCellStyle, so
                 // its black-on-DodgerBlue 15pt bold look applies to every data cell, not just row

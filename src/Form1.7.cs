@@ -9,6 +9,12 @@ namespace PLDTest2
     /// </summary>
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// The FPL grid's header and cell fonts, made once; every tick hands the same two to its
+        /// new styles.
+        /// </summary>
+        private readonly Font fplHeaderFont = new Font("微软雅黑", 7.0f, FontStyle.Bold);
+        private readonly Font fplCellFont = new Font("微软雅黑", 10.0f, FontStyle.Bold);
 
         /// <summary>
         /// Runs on every timer tick. It reapplies the layout and styles, then copies the current
@@ -49,7 +55,7 @@ namespace PLDTest2
             DataGridViewCellStyle DarkCelltStyle = new DataGridViewCellStyle();
             // If the named font family is not installed, GDI+ substitutes a default family, so the
             // headers still render but in a different typeface.
-            DarkCelltStyle.Font = new Font("微软雅黑", 7.0f, FontStyle.Bold);
+            DarkCelltStyle.Font = fplHeaderFont;
             dataGridView_FPL.ColumnHeadersDefaultCellStyle = DarkCelltStyle;
 
             // This becomes the style for every data cell, including the line labels in column 0.
@@ -59,7 +65,7 @@ namespace PLDTest2
             BlueCellStyle.BackColor = Color.DodgerBlue;
             // Bold 10 pt, larger than the 7 pt headers, so the counts stand out against the header
             // text.
-            BlueCellStyle.Font = new Font("微软雅黑", 10.0f, FontStyle.Bold);
+            BlueCellStyle.Font = fplCellFont;
             dataGridView_FPL.DefaultCellStyle = BlueCellStyle;
 
 

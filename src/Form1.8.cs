@@ -11,6 +11,13 @@ namespace PLDTest2
     public partial class Form1 : Form
     {
         /// <summary>
+        /// The PS grid's header and cell fonts, made once; every tick hands the same two to its
+        /// new styles.
+        /// </summary>
+        private readonly Font psHeaderFont = new Font("微软雅黑", 7, FontStyle.Bold);
+        private readonly Font psCellFont = new Font("微软雅黑", 10, FontStyle.Bold);
+
+        /// <summary>
         /// Rebuilds the whole table on every tick: styles, 43 columns, 11 rows and all 473 cells
         /// (11 × 43). Styles assigned here replace any set elsewhere on each tick, so layout
         /// changes belong here. Every line touches controls, so this must run on the UI thread.
@@ -31,10 +38,10 @@ namespace PLDTest2
             dataGridView_PS.ColumnCount = 43;
             dataGridView_PS.ColumnHeadersVisible = true;
             DataGridViewCellStyle columnHeaderStyle = new DataGridViewCellStyle();
-            // Each tick builds a fresh style and Font and replaces the header style wholesale, so
+            // Each tick builds a fresh style and replaces the header style wholesale, so
             // header settings made anywhere else are lost. If the named font family is not
             // installed, GDI+ substitutes a default font instead of failing.
-            columnHeaderStyle.Font = new Font("微软雅黑", 7, FontStyle.Bold);
+            columnHeaderStyle.Font = psHeaderFont;
             dataGridView_PS.ColumnHeadersDefaultCellStyle = columnHeaderStyle;
 
             // This replaces the grid's default cell style, so it applies to every cell, including
@@ -42,7 +49,7 @@ namespace PLDTest2
             DataGridViewCellStyle dataGridView_PS1 = new DataGridViewCellStyle();
             dataGridView_PS1.ForeColor = Color.PaleGoldenrod;
             dataGridView_PS1.BackColor = Color.DodgerBlue;
-            dataGridView_PS1.Font = new Font("微软雅黑", 10, FontStyle.Bold);
+            dataGridView_PS1.Font = psCellFont;
             dataGridView_PS.DefaultCellStyle = (dataGridView_PS1);
 
 
