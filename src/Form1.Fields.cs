@@ -214,7 +214,8 @@ namespace PLDTest2
         private string pendingValue;
 
         /// <summary>
-        /// Backing store for the Alpha, Beta, Gamma, Delta and Epsilon properties in Form1.2.cs.
+        /// Backing store for the Alpha, Beta, Gamma, Delta and Epsilon properties in
+        /// Form1.FplLines1To5.cs.
         /// </summary>
         private string alphaText36;
         private string alphaText37;
@@ -386,7 +387,8 @@ namespace PLDTest2
         private string epsilonText35;
 
         /// <summary>
-        /// Backing store for the SlotI, SlotJ, SlotK, SlotAPS and SlotBPS properties in Form1.3.cs.
+        /// Backing store for the SlotI, SlotJ, SlotK, SlotAPS and SlotBPS properties in
+        /// Form1.FplLines9To11AndPsLines1To2.cs.
         /// </summary>
         private string slotI36Value;
         private string slotI37Value;
@@ -556,7 +558,7 @@ namespace PLDTest2
         private string slotBPS33Value;
 
         /// <summary>
-        /// Backing store for the B, C, D, E and F position properties in Form1.4.cs.
+        /// Backing store for the B, C, D, E and F position properties in Form1.PsLines2To6.cs.
         /// </summary>
         private string bps34Text;
         private string bps35Text;
@@ -723,7 +725,8 @@ namespace PLDTest2
         private string fps28Text;
 
         /// <summary>
-        /// Backing store for DataValue24 to DataValue42 and ExtraValue1 to ExtraValue42 in Form1.6.cs.
+        /// Backing store for DataValue24 to DataValue42 and ExtraValue1 to ExtraValue42 in
+        /// Form1.PsLines10To11AndHomeGrid.cs.
         /// </summary>
         private string dataValue24;
         private string dataValue25;
