@@ -664,8 +664,8 @@ namespace PLDTest2
         }
         public string Value133
         {
-            get { return this.tempText; }
-            set { this.tempText = value; }
+            get { return this.value133; }
+            set { this.value133 = value; }
         }
         public string Value134
         {

@@ -3,7 +3,7 @@ namespace PLDTest2
     public partial class Form1
     {
         /// <summary>
-        /// Backing store for Value1 to Value168 in Form1.Designer.cs; Value133 keeps its text in tempText.
+        /// Backing store for Value1 to Value168 in Form1.Designer.cs.
         /// </summary>
         private string value1;
         private string value2;
@@ -137,6 +137,7 @@ namespace PLDTest2
         private string value130;
         private string value131;
         private string value132;
+        private string value133;
         private string value134;
         private string value135;
         private string value136;
@@ -172,10 +173,9 @@ namespace PLDTest2
         private string value166;
         private string value167;
         private string value168;
-        private string tempText;
 
         /// <summary>
-        /// Backing store for ValueText1 to ValueText35 in Form1.cs; ValueText9 keeps its text in pendingValue.
+        /// Backing store for ValueText1 to ValueText35 in Form1.cs.
         /// </summary>
         private string valueText1;
         private string valueText2;
@@ -185,6 +185,7 @@ namespace PLDTest2
         private string valueText6;
         private string valueText7;
         private string valueText8;
+        private string valueText9;
         private string valueText10;
         private string valueText11;
         private string valueText12;
@@ -211,7 +212,6 @@ namespace PLDTest2
         private string valueText33;
         private string valueText34;
         private string valueText35;
-        private string pendingValue;
 
         /// <summary>
         /// Backing store for the Alpha, Beta, Gamma, Delta and Epsilon properties in

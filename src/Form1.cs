@@ -945,7 +945,7 @@ namespace PLDTest2
         public string ValueText6 { get { return valueText6; } set { valueText6 = value; } }
         public string ValueText7 { get { return valueText7; } set { valueText7 = value; } }
         public string ValueText8 { get { return valueText8; } set { valueText8 = value; } }
-        public string ValueText9 { get { return pendingValue; } set { pendingValue = value; } }
+        public string ValueText9 { get { return valueText9; } set { valueText9 = value; } }
         public string ValueText10 { get { return valueText10; } set { valueText10 = value; } }
         public string ValueText11 { get { return valueText11; } set { valueText11 = value; } }
         public string ValueText12 { get { return valueText12; } set { valueText12 = value; } }
