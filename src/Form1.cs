@@ -822,14 +822,14 @@ namespace PLDTest2
 
         #region 所有button控件
 
-        private void btnRead_Dlick(object sender, EventArgs e)
+        private void btnRead_Click(object sender, EventArgs e)
         {
         }
 
-        private void btnWrite_Dlick(object sender, EventArgs e)
+        private void btnWrite_Click(object sender, EventArgs e)
         {
         }
-        private void txtAddr_TextDhanged(object sender, EventArgs e)
+        private void txtAddr_TextChanged(object sender, EventArgs e)
         {
         }
         #endregion
