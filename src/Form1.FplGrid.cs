@@ -52,11 +52,11 @@ namespace PLDTest2
             // This style only sets a font, and it applies to the header row alone. The 7 pt size
             // is smaller than the 10 pt used in the cells below, so the 42 long headers take less
             // width.
-            DataGridViewCellStyle DarkCelltStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle columnHeaderStyle = new DataGridViewCellStyle();
             // If the named font family is not installed, GDI+ substitutes a default family, so the
             // headers still render but in a different typeface.
-            DarkCelltStyle.Font = fplHeaderFont;
-            dataGridView_FPL.ColumnHeadersDefaultCellStyle = DarkCelltStyle;
+            columnHeaderStyle.Font = fplHeaderFont;
+            dataGridView_FPL.ColumnHeadersDefaultCellStyle = columnHeaderStyle;
 
             // This becomes the style for every data cell, including the line labels in column 0.
             // Any style set on a single cell or column still takes precedence over it.

@@ -46,11 +46,11 @@ namespace PLDTest2
 
             // This replaces the grid's default cell style, so it applies to every cell, including
             // the label column 0, unless a column or row sets its own style.
-            DataGridViewCellStyle dataGridView_PS1 = new DataGridViewCellStyle();
-            dataGridView_PS1.ForeColor = Color.PaleGoldenrod;
-            dataGridView_PS1.BackColor = Color.DodgerBlue;
-            dataGridView_PS1.Font = psCellFont;
-            dataGridView_PS.DefaultCellStyle = (dataGridView_PS1);
+            DataGridViewCellStyle defaultCellStyle = new DataGridViewCellStyle();
+            defaultCellStyle.ForeColor = Color.PaleGoldenrod;
+            defaultCellStyle.BackColor = Color.DodgerBlue;
+            defaultCellStyle.Font = psCellFont;
+            dataGridView_PS.DefaultCellStyle = defaultCellStyle;
 
 
 

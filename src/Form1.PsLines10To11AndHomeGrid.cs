@@ -364,16 +364,15 @@ using NPOI.SS.Util;
                 // header colours or alignment set earlier are dropped and only the font is set
                 // explicitly.
                 this.dataGridView1.ColumnHeadersDefaultCellStyle = columnHeaderStyle;
-                DataGridViewCellStyle rowHeaderStyle = new DataGridViewCellStyle()
+                DataGridViewCellStyle defaultCellStyle = new DataGridViewCellStyle()
                 {
                     ForeColor = Color.Black,
                     BackColor = Color.DodgerBlue,
                     Font = homeCellFont
                 };
-                // Despite the variable name, this style becomes the grid-wide DefaultCellStyle, so
-                // its black-on-DodgerBlue 15pt bold look applies to every data cell, not just row
-                // headers.
-                this.dataGridView1.DefaultCellStyle = rowHeaderStyle;
+                // This style becomes the grid-wide DefaultCellStyle, so its black-on-DodgerBlue 15pt
+                // bold look applies to every data cell.
+                this.dataGridView1.DefaultCellStyle = defaultCellStyle;
                 // Renaming a column changes the key used by Columns["..."] lookups, so code that
                 // looks columns up by these names must change with them.
                 dataGridView1.Columns[0].Name = "线别/时间";
