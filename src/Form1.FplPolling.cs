@@ -20,15 +20,11 @@ namespace PLDTest2
       // cbBox is read afresh on every tick. Changing the shift while the timer runs therefore
       // takes effect from the next row, part way through a cycle.
       cbBox = cbBox_channeng.Text;
-      string aSpan = "今天A班";
-      string bTimeSpan = "今天B班";
-      string cTimeSpan = "昨天A班";
-      string dTimeSpan2 = "昨天B班";
-      // Each label is compared with the combo box text by exact ordinal equality, so extra spaces
-      // or a different character match nothing. When no label matches, Dier_FPL keeps the value it
-      // had before and the progress bar does not move. The row counter still advances, and the row
-      // is still read and stored.
-      if (cbBox == aSpan)
+      // Each shift name is compared with the combo box text by exact ordinal equality, so extra
+      // spaces or a different character match nothing. When no name matches, Dier_FPL keeps the
+      // value it had before and the progress bar does not move. The row counter still advances, and
+      // the row is still read and stored.
+      if (cbBox == "今天A班")
       {
         // Dier_FPL selects the spreadsheet column used for every row: 1 for today A, 2 for today
         // B, 3 for yesterday A and 4 for yesterday B.
@@ -42,7 +38,7 @@ namespace PLDTest2
         else
           progressBar1.Value = 0;
       }
-      else if (cbBox == bTimeSpan)
+      else if (cbBox == "今天B班")
       {
         // This is the same progress step as the today A branch; only the column index differs.
         Dier_FPL = 2;
@@ -51,7 +47,7 @@ namespace PLDTest2
         else
           progressBar1.Value = 0;
       }
-      else if (cbBox == cTimeSpan)
+      else if (cbBox == "昨天A班")
       {
         Dier_FPL = 3;
         if (progressBar1.Value < progressBar1.Maximum)
@@ -59,7 +55,7 @@ namespace PLDTest2
         else
           progressBar1.Value = 0;
       }
-      else if (cbBox == dTimeSpan2)
+      else if (cbBox == "昨天B班")
       {
         Dier_FPL = 4;
         if (progressBar1.Value < progressBar1.Maximum)
@@ -89,7 +85,6 @@ namespace PLDTest2
       // yesterday B, in that order. The cell text goes to every controller as is, so each shift
       // column must contain addresses in the form ReadDeviceBlock2 takes.
       string input = dataSet.Tables[0].Rows[SerialNumber].ItemArray[Dier_FPL].ToString();
-      string str1 = input.ToString();
       // The read size must stay 1. Each buffer below is sized from this value, and only element 0
       // is passed as the out argument, so one word per controller is everything this handler
       // expects.
@@ -98,13 +93,13 @@ namespace PLDTest2
       // label40 shows the row just read. label39 below shows only the first controller's reading.
       // The other ten readings are stored in fields but not displayed by this handler.
       label40.Text = SerialNumber.ToString();
-      short[] numArray1 = new short[(short)capacity1];
-      // ReadDeviceBlock2 reads capacity1 consecutive 16-bit words, starting at the device str1,
+      short[] numArray1 = new short[capacity1];
+      // ReadDeviceBlock2 reads capacity1 consecutive 16-bit words, starting at the device input,
       // into the element passed by reference. Here that is one word from the first controller,
       // axActUtlType. Its integer return is the MX Component result code, where 0 means success.
       // If the call throws, the rest of this tick is skipped, but the counter has already
       // advanced.
-      int num1 = (int) axActUtlType.ReadDeviceBlock2(str1, (int) capacity1, out numArray1[0]);
+      int num1 = axActUtlType.ReadDeviceBlock2(input, capacity1, out numArray1[0]);
       // A nonzero result code means the read failed and the buffer holds no reading, so the label
       // and the slot keep what they had; the ten blocks below store only on 0 as well.
       if (num1 == 0)
@@ -112,10 +107,7 @@ namespace PLDTest2
       // The word arrives as a signed 16-bit short and is stored as its decimal text. A register
       // holding 65531 is therefore kept and shown as "-5".
       string str3 = numArray1[0].ToString();
-      string key1 = str2;
-      // The key is never null, because it comes from int.ToString(). The same holds for the key
-      // checks in the ten blocks below.
-      if (key1 != null && num1 == 0)
+      if (num1 == 0)
       {
         Dictionary<string, int> dictionary1;
         // The row-to-slot table is built on first use and kept in LookupTables.IndexMap05, so
@@ -124,9 +116,10 @@ namespace PLDTest2
         // with no leading zeros, because they are compared against int.ToString() output.
         if ((dictionary1 = LookupTables.IndexMap05) == null)
         {
-          Dictionary<string, int> dictionary2;
           // The capacity of 40 equals the number of entries, so filling the table needs no resize.
-          LookupTables.IndexMap05 = dictionary2 = new Dictionary<string, int>(40)
+          // The new table goes into the local variable as well as the static field, so this first
+          // tick looks up in the table it just built.
+          LookupTables.IndexMap05 = dictionary1 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -289,15 +282,12 @@ namespace PLDTest2
               39
             }
           };
-          // The new table goes into the local variable as well as the static field, so this first
-          // tick looks up in the table it just built.
-          dictionary1 = dictionary2;
         }
         int num2;
         // Only the keys "2" to "41" are present. The reading of any other row, such as row 1,
         // finds no slot, so it is dropped and no field changes. Example: row 7 gives the key "7",
         // which maps to slot 5 and writes ValueText6.
-        if (dictionary1.TryGetValue(key1, out num2))
+        if (dictionary1.TryGetValue(str2, out num2))
         {
           // Controller 1 keeps rows 2 to 36 in ValueText1 to ValueText35, where the field number
           // is row − 1. It keeps rows 37 to 41 in AlphaText36 to AlphaText40. The name changes at
@@ -429,14 +419,13 @@ namespace PLDTest2
           }
         }
       }
-      // The second controller, axActUtlType1, is read at the same address str1, right after the
+      // The second controller, axActUtlType1, is read at the same address input, right after the
       // first, within the same tick. All eleven readings of one row therefore come from the same
       // register on different controllers, taken one after another.
-      short[] numArray2 = new short[(short) capacity1];
-      decimal num3 = (decimal) axActUtlType1.ReadDeviceBlock2(str1, (int) capacity1, out numArray2[0]);
+      short[] numArray2 = new short[capacity1];
+      int num3 = axActUtlType1.ReadDeviceBlock2(input, capacity1, out numArray2[0]);
       string str4 = numArray2[0].ToString();
-      string key2 = str2;
-      if (key2 != null && num3 == 0)
+      if (num3 == 0)
       {
         Dictionary<string, int> dictionary3;
         // Each controller has its own cached table, IndexMap06 here. Every table holds the same
@@ -444,8 +433,7 @@ namespace PLDTest2
         // in all eleven tables together.
         if ((dictionary3 = LookupTables.IndexMap06) == null)
         {
-          Dictionary<string, int> dictionary4;
-          LookupTables.IndexMap06 = dictionary4 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap06 = dictionary3 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -608,10 +596,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary3 = dictionary4;
         }
         int num4;
-        if (dictionary3.TryGetValue(key2, out num4))
+        if (dictionary3.TryGetValue(str2, out num4))
         {
           // Controller 2 keeps rows 2 to 41 in BetaText1 to BetaText40, where the field number is
           // row − 1. For example, row 10 goes to BetaText9.
@@ -742,17 +729,15 @@ namespace PLDTest2
       }
       // The third controller, axActUtlType2, is read at the same address, with its own buffer and
       // its own cached table, IndexMap07.
-      short[] numArray3 = new short[(short) capacity1];
-      decimal num5 = (decimal) axActUtlType2.ReadDeviceBlock2(str1, (int) capacity1, out numArray3[0]);
+      short[] numArray3 = new short[capacity1];
+      int num5 = axActUtlType2.ReadDeviceBlock2(input, capacity1, out numArray3[0]);
       string str5 = numArray3[0].ToString();
-      string key3 = str2;
-      if (key3 != null && num5 == 0)
+      if (num5 == 0)
       {
         Dictionary<string, int> dictionary5;
         if ((dictionary5 = LookupTables.IndexMap07) == null)
         {
-          Dictionary<string, int> dictionary6;
-          LookupTables.IndexMap07 = dictionary6 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap07 = dictionary5 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -915,10 +900,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary5 = dictionary6;
         }
         int num6;
-        if (dictionary5.TryGetValue(key3, out num6))
+        if (dictionary5.TryGetValue(str2, out num6))
         {
           // Controller 3 keeps rows 2 to 41 in GammaText1 to GammaText40, where the field number
           // is row − 1. For example, row 41 goes to GammaText40.
@@ -1048,17 +1032,15 @@ namespace PLDTest2
         }
       }
       // The fourth controller, axActUtlType3, is read at the same address and uses IndexMap08.
-      short[] numArray4 = new short[(short) capacity1];
-      decimal num7 = (decimal) axActUtlType3.ReadDeviceBlock2(str1, (int) capacity1, out numArray4[0]);
+      short[] numArray4 = new short[capacity1];
+      int num7 = axActUtlType3.ReadDeviceBlock2(input, capacity1, out numArray4[0]);
       string str6 = numArray4[0].ToString();
-      string key4 = str2;
-      if (key4 != null && num7 == 0)
+      if (num7 == 0)
       {
         Dictionary<string, int> dictionary7;
         if ((dictionary7 = LookupTables.IndexMap08) == null)
         {
-          Dictionary<string, int> dictionary8;
-          LookupTables.IndexMap08 = dictionary8 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap08 = dictionary7 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -1221,10 +1203,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary7 = dictionary8;
         }
         int num8;
-        if (dictionary7.TryGetValue(key4, out num8))
+        if (dictionary7.TryGetValue(str2, out num8))
         {
           // Controller 4 keeps rows 2 to 41 in DeltaText1 to DeltaText40, where the field number
           // is row − 1. For example, row 20 goes to DeltaText19.
@@ -1354,17 +1335,15 @@ namespace PLDTest2
         }
       }
       // The fifth controller, axActUtlType4, is read at the same address and uses IndexMap09.
-      short[] numArray5 = new short[(short) capacity1];
-      decimal num9 = (decimal) axActUtlType4.ReadDeviceBlock2(str1, (int) capacity1, out numArray5[0]);
+      short[] numArray5 = new short[capacity1];
+      int num9 = axActUtlType4.ReadDeviceBlock2(input, capacity1, out numArray5[0]);
       string str7 = numArray5[0].ToString();
-      string key5 = str2;
-      if (key5 != null && num9 == 0)
+      if (num9 == 0)
       {
         Dictionary<string, int> dictionary9;
         if ((dictionary9 = LookupTables.IndexMap09) == null)
         {
-          Dictionary<string, int> dictionary10;
-          LookupTables.IndexMap09 = dictionary10 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap09 = dictionary9 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -1527,10 +1506,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary9 = dictionary10;
         }
         int num10;
-        if (dictionary9.TryGetValue(key5, out num10))
+        if (dictionary9.TryGetValue(str2, out num10))
         {
           // Controller 5 keeps rows 2 to 36 in EpsilonText1 to EpsilonText35, where the field
           // number is row − 1. Rows 37 to 41 go to Value1 to Value5, where the field number is row
@@ -1661,17 +1639,15 @@ namespace PLDTest2
         }
       }
       // The sixth controller, axActUtlType5, is read at the same address and uses IndexMap10.
-      short[] numArray6 = new short[(short) capacity1];
-      decimal num11 = (decimal) axActUtlType5.ReadDeviceBlock2(str1, (int) capacity1, out numArray6[0]);
+      short[] numArray6 = new short[capacity1];
+      int num11 = axActUtlType5.ReadDeviceBlock2(input, capacity1, out numArray6[0]);
       string str8 = numArray6[0].ToString();
-      string key6 = str2;
-      if (key6 != null && num11 == 0)
+      if (num11 == 0)
       {
         Dictionary<string, int> dictionary11;
         if ((dictionary11 = LookupTables.IndexMap10) == null)
         {
-          Dictionary<string, int> dictionary12;
-          LookupTables.IndexMap10 = dictionary12 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap10 = dictionary11 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -1834,10 +1810,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary11 = dictionary12;
         }
         int num12;
-        if (dictionary11.TryGetValue(key6, out num12))
+        if (dictionary11.TryGetValue(str2, out num12))
         {
           // Controller 6 keeps rows 2 to 41 in Value8 to Value47, where the field number is row +
           // 6. Row 2 goes to Value8 and row 41 to Value47. This handler writes neither Value6 nor
@@ -1968,17 +1943,15 @@ namespace PLDTest2
         }
       }
       // The seventh controller, axActUtlType6, is read at the same address and uses IndexMap11.
-      short[] numArray7 = new short[(short) capacity1];
-      decimal num13 = (decimal) axActUtlType6.ReadDeviceBlock2(str1, (int) capacity1, out numArray7[0]);
+      short[] numArray7 = new short[capacity1];
+      int num13 = axActUtlType6.ReadDeviceBlock2(input, capacity1, out numArray7[0]);
       string str9 = numArray7[0].ToString();
-      string key7 = str2;
-      if (key7 != null && num13 == 0)
+      if (num13 == 0)
       {
         Dictionary<string, int> dictionary13;
         if ((dictionary13 = LookupTables.IndexMap11) == null)
         {
-          Dictionary<string, int> dictionary14;
-          LookupTables.IndexMap11 = dictionary14 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap11 = dictionary13 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -2141,10 +2114,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary13 = dictionary14;
         }
         int num14;
-        if (dictionary13.TryGetValue(key7, out num14))
+        if (dictionary13.TryGetValue(str2, out num14))
         {
           // Controller 7 keeps rows 2 to 41 in Value50 to Value89, where the field number is row +
           // 48. Row 2 goes to Value50 and row 41 to Value89. Value48 and Value49 are not written
@@ -2275,17 +2247,15 @@ namespace PLDTest2
         }
       }
       // The eighth controller, axActUtlType7, is read at the same address and uses IndexMap12.
-      short[] numArray8 = new short[(short) capacity1];
-      decimal num15 = (decimal) axActUtlType7.ReadDeviceBlock2(str1, (int) capacity1, out numArray8[0]);
+      short[] numArray8 = new short[capacity1];
+      int num15 = axActUtlType7.ReadDeviceBlock2(input, capacity1, out numArray8[0]);
       string str10 = numArray8[0].ToString();
-      string key8 = str2;
-      if (key8 != null && num15 == 0)
+      if (num15 == 0)
       {
         Dictionary<string, int> dictionary15;
         if ((dictionary15 = LookupTables.IndexMap12) == null)
         {
-          Dictionary<string, int> dictionary16;
-          LookupTables.IndexMap12 = dictionary16 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap12 = dictionary15 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -2448,10 +2418,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary15 = dictionary16;
         }
         int num16;
-        if (dictionary15.TryGetValue(key8, out num16))
+        if (dictionary15.TryGetValue(str2, out num16))
         {
           // Controller 8 keeps rows 2 to 41 in Value92 to Value131, where the field number is row
           // + 90. Row 2 goes to Value92 and row 41 to Value131. Value90 and Value91 are not
@@ -2582,17 +2551,15 @@ namespace PLDTest2
         }
       }
       // The ninth controller, axActUtlType8, is read at the same address and uses IndexMap13.
-      short[] numArray9 = new short[(short) capacity1];
-      decimal num17 = (decimal) axActUtlType8.ReadDeviceBlock2(str1, (int) capacity1, out numArray9[0]);
+      short[] numArray9 = new short[capacity1];
+      int num17 = axActUtlType8.ReadDeviceBlock2(input, capacity1, out numArray9[0]);
       string str11 = numArray9[0].ToString();
-      string key9 = str2;
-      if (key9 != null && num17 == 0)
+      if (num17 == 0)
       {
         Dictionary<string, int> dictionary17;
         if ((dictionary17 = LookupTables.IndexMap13) == null)
         {
-          Dictionary<string, int> dictionary18;
-          LookupTables.IndexMap13 = dictionary18 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap13 = dictionary17 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -2755,10 +2722,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary17 = dictionary18;
         }
         int num18;
-        if (dictionary17.TryGetValue(key9, out num18))
+        if (dictionary17.TryGetValue(str2, out num18))
         {
           // Controller 9 keeps rows 2 to 36 in Value134 to Value168, where the field number is row
           // + 132. Rows 37 to 41 go to SlotI36 to SlotI40, where the field number is row − 1. For
@@ -2890,17 +2856,15 @@ namespace PLDTest2
         }
       }
       // The tenth controller, axActUtlType9, is read at the same address and uses IndexMap14.
-      short[] numArray10 = new short[(short) capacity1];
-      decimal num19 = (decimal) axActUtlType9.ReadDeviceBlock2(str1, (int) capacity1, out numArray10[0]);
+      short[] numArray10 = new short[capacity1];
+      int num19 = axActUtlType9.ReadDeviceBlock2(input, capacity1, out numArray10[0]);
       string str12 = numArray10[0].ToString();
-      string key10 = str2;
-      if (key10 != null && num19 == 0)
+      if (num19 == 0)
       {
         Dictionary<string, int> dictionary19;
         if ((dictionary19 = LookupTables.IndexMap14) == null)
         {
-          Dictionary<string, int> dictionary20;
-          LookupTables.IndexMap14 = dictionary20 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap14 = dictionary19 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -3063,10 +3027,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary19 = dictionary20;
         }
         int num20;
-        if (dictionary19.TryGetValue(key10, out num20))
+        if (dictionary19.TryGetValue(str2, out num20))
         {
           // Controller 10 keeps rows 2 to 41 in SlotJ1 to SlotJ40, where the field number is row −
           // 1. For example, row 5 goes to SlotJ4.
@@ -3197,17 +3160,15 @@ namespace PLDTest2
       }
       // The eleventh controller, axActUtlType10, is read at the same address and uses IndexMap15.
       // It is the last read of the tick.
-      short[] numArray11 = new short[(short) capacity1];
-      decimal num21 = (decimal) axActUtlType10.ReadDeviceBlock2(str1, (int) capacity1, out numArray11[0]);
+      short[] numArray11 = new short[capacity1];
+      int num21 = axActUtlType10.ReadDeviceBlock2(input, capacity1, out numArray11[0]);
       string str13 = numArray11[0].ToString();
-      string key11 = str2;
-      if (key11 != null && num21 == 0)
+      if (num21 == 0)
       {
         Dictionary<string, int> dictionary21;
         if ((dictionary21 = LookupTables.IndexMap15) == null)
         {
-          Dictionary<string, int> dictionary22;
-          LookupTables.IndexMap15 = dictionary22 = new Dictionary<string, int>(40)
+          LookupTables.IndexMap15 = dictionary21 = new Dictionary<string, int>(40)
           {
             {
               "2",
@@ -3370,10 +3331,9 @@ namespace PLDTest2
               39
             }
           };
-          dictionary21 = dictionary22;
         }
         int num22;
-        if (dictionary21.TryGetValue(key11, out num22))
+        if (dictionary21.TryGetValue(str2, out num22))
         {
           // Controller 11 keeps rows 2 to 41 in SlotK1 to SlotK40, where the field number is row −
           // 1. For example, row 41 goes to SlotK40.
