@@ -8,16 +8,16 @@ namespace PLDTest2
     /// </summary>
     public static class LookupTables
     {
-        public static Dictionary<string, int> IndexMap05;
-        public static Dictionary<string, int> IndexMap06;
-        public static Dictionary<string, int> IndexMap07;
-        public static Dictionary<string, int> IndexMap08;
-        public static Dictionary<string, int> IndexMap09;
-        public static Dictionary<string, int> IndexMap10;
-        public static Dictionary<string, int> IndexMap11;
-        public static Dictionary<string, int> IndexMap12;
-        public static Dictionary<string, int> IndexMap13;
-        public static Dictionary<string, int> IndexMap14;
-        public static Dictionary<string, int> IndexMap15;
+        public static Dictionary<string, int> RowSlots1;
+        public static Dictionary<string, int> RowSlots2;
+        public static Dictionary<string, int> RowSlots3;
+        public static Dictionary<string, int> RowSlots4;
+        public static Dictionary<string, int> RowSlots5;
+        public static Dictionary<string, int> RowSlots6;
+        public static Dictionary<string, int> RowSlots7;
+        public static Dictionary<string, int> RowSlots8;
+        public static Dictionary<string, int> RowSlots9;
+        public static Dictionary<string, int> RowSlots10;
+        public static Dictionary<string, int> RowSlots11;
     }
 }
