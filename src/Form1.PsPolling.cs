@@ -43,28 +43,23 @@ namespace PLDTest2
             // Column 0 is never used as an address here. A row or column index past the end throws
             // here, before any controller is read, and SerialNumber2 has already been advanced by
             // then.
-            String PS_XH = PS_XHaS.Tables[0].Rows[SerialNumber2].ItemArray[Dier_PS].ToString();
-
             // PS_DY is the single device address used for all eleven reads in this tick, so every
             // controller is read at the same address for the same row.
-            string PS_DY = PS_XH.ToString();
+            string PS_DY = PS_XHaS.Tables[0].Rows[SerialNumber2].ItemArray[Dier_PS].ToString();
             // PinS sets both the array lengths below and the number of points requested from each
             // controller. Only element 0 is read afterwards, so a larger PinS would fetch values
             // that are never stored.
             int PinS = 1;
-            string PS_IXH, izIXH;
-            // These hold the same counter text twice: izIXH feeds the row label, and PS_IXH is the
-            // key for all eleven switches.
-            izIXH = SerialNumber2.ToString();
-            PS_IXH = SerialNumber2.ToString();
+            // PS_IXH is the key for all eleven switches and the row label's text.
+            string PS_IXH = SerialNumber2.ToString();
             // This label shows 44 and 45 when those rows are read. This handler never sets it to 0.
-            label40.Text = izIXH.ToString();
+            label40.Text = PS_IXH;
 
             //PS1
             short[] dataIax = new short[PinS];
             // Reads PinS points starting at PS_DY from this controller into dataIax[0]. The array
             // is created fresh each tick, so no value carries over from the previous row.
-            decimal getDataIax = axActUtlType10.ReadDeviceBlock2(PS_DY, PinS, out dataIax[0]);
+            int getDataIax = axActUtlType10.ReadDeviceBlock2(PS_DY, PinS, out dataIax[0]);
             string ijx;
             // Only this first controller's value is shown on screen. The other ten values are only
             // stored in their slots.
@@ -212,7 +207,7 @@ namespace PLDTest2
 
             //PS2
             short[] dataIbx = new short[PinS];
-            decimal getDataIbx = axActUtlType11.ReadDeviceBlock2(PS_DY, PinS, out dataIbx[0]);
+            int getDataIbx = axActUtlType11.ReadDeviceBlock2(PS_DY, PinS, out dataIbx[0]);
             string ikx = dataIbx[0].ToString();
             // Same row-to-slot rule as the first controller. The names change from SlotBPS to
             // Bps..Text at case "35", but the numbering carries on at 34. Between them, the two
@@ -350,7 +345,7 @@ namespace PLDTest2
 
             //PS3
             short[] dataIcx = new short[PinS];
-            decimal getDataIcx = axActUtlType12.ReadDeviceBlock2(PS_DY, PinS, out dataIcx[0]);
+            int getDataIcx = axActUtlType12.ReadDeviceBlock2(PS_DY, PinS, out dataIcx[0]);
             string ilx = dataIcx[0].ToString();
             // Third controller: row n fills Cps(n-1)Text, so row 43 fills Cps42Text.
             if (getDataIcx == 0)
@@ -486,7 +481,7 @@ namespace PLDTest2
 
             //PS4
             short[] dataIdx = new short[PinS];
-            decimal getDataIdx = axActUtlType13.ReadDeviceBlock2(PS_DY, PinS, out dataIdx[0]);
+            int getDataIdx = axActUtlType13.ReadDeviceBlock2(PS_DY, PinS, out dataIdx[0]);
             string imx = dataIdx[0].ToString();
             // Fourth controller: row n fills Dps(n-1)Text, so row 2 fills Dps1Text.
             if (getDataIdx == 0)
@@ -622,7 +617,7 @@ namespace PLDTest2
 
             //PS5
             short[] dataIex = new short[PinS];
-            decimal getDataIex = axActUtlType14.ReadDeviceBlock2(PS_DY, PinS, out dataIex[0]);
+            int getDataIex = axActUtlType14.ReadDeviceBlock2(PS_DY, PinS, out dataIex[0]);
             string inx = dataIex[0].ToString();
             // Fifth controller: row n fills Eps(n-1)Text, so row 20 fills Eps19Text.
             if (getDataIex == 0)
@@ -758,7 +753,7 @@ namespace PLDTest2
 
             //PS6
             short[] dataIfx = new short[PinS];
-            decimal getDataIfx = axActUtlType15.ReadDeviceBlock2(PS_DY, PinS, out dataIfx[0]);
+            int getDataIfx = axActUtlType15.ReadDeviceBlock2(PS_DY, PinS, out dataIfx[0]);
             string iox = dataIfx[0].ToString();
             // Sixth controller: row n fills FPS(n-1), so row 10 fills FPS9.
             if (getDataIfx == 0)
@@ -893,7 +888,7 @@ namespace PLDTest2
             }
             //PS7
             short[] dataIgx = new short[PinS];
-            decimal getDataIgx = axActUtlType16.ReadDeviceBlock2(PS_DY, PinS, out dataIgx[0]);
+            int getDataIgx = axActUtlType16.ReadDeviceBlock2(PS_DY, PinS, out dataIgx[0]);
             string iyx = dataIgx[0].ToString();
             // Seventh controller: row n fills GPS(n-1), so row 30 fills GPS29.
             if (getDataIgx == 0)
@@ -1028,7 +1023,7 @@ namespace PLDTest2
             }
             //PS8
             short[] dataAgx = new short[PinS];
-            decimal getDataAgx = axActUtlType17.ReadDeviceBlock2(PS_DY, PinS, out dataAgx[0]);
+            int getDataAgx = axActUtlType17.ReadDeviceBlock2(PS_DY, PinS, out dataAgx[0]);
             string iex = dataAgx[0].ToString();
             // Eighth controller: row n fills HpsSlot(n-1), so row 15 fills HpsSlot14.
             if (getDataAgx == 0)
@@ -1163,7 +1158,7 @@ namespace PLDTest2
             }
             //PS9
             short[] dataBgx = new short[PinS];
-            decimal getDataBgx = axActUtlType18.ReadDeviceBlock2(PS_DY, PinS, out dataBgx[0]);
+            int getDataBgx = axActUtlType18.ReadDeviceBlock2(PS_DY, PinS, out dataBgx[0]);
             string ihx = dataBgx[0].ToString();
             // Ninth controller: row n fills IpsSlot(n-1), so row 40 fills IpsSlot39.
             if (getDataBgx == 0)
@@ -1298,7 +1293,7 @@ namespace PLDTest2
             }
             //PS10
             short[] dataCgx = new short[PinS];
-            decimal getDataCgx = axActUtlType19.ReadDeviceBlock2(PS_DY, PinS, out dataCgx[0]);
+            int getDataCgx = axActUtlType19.ReadDeviceBlock2(PS_DY, PinS, out dataCgx[0]);
             string ijx1 = dataCgx[0].ToString();
             // Same row-to-slot rule. The names change from JpsSlot to DataValue at case "25", and
             // the numbering carries on at 24. JpsSlot1 to JpsSlot23 and DataValue24 to DataValue42
@@ -1435,7 +1430,7 @@ namespace PLDTest2
             }
             //PS11
             short[] dataDgx = new short[PinS];
-            decimal getDataDgx = axActUtlType19.ReadDeviceBlock2(PS_DY, PinS, out dataDgx[0]);
+            int getDataDgx = axActUtlType19.ReadDeviceBlock2(PS_DY, PinS, out dataDgx[0]);
             string ikx1 = dataDgx[0].ToString();
             // Row n fills ExtraValue(n-1), so row 25 fills ExtraValue24. Rows outside 2 to 43
             // leave all ExtraValue slots unchanged.
